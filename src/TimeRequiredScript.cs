@@ -1,0 +1,69 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class TimeRequiredScript : MonoBehaviour
+{
+    public GameObject joystick;
+
+    public static bool islevelfailed = false;
+    public GameObject timeCanvas;
+    public GameObject rester;
+    public Text timerLabel;
+    public GameObject levelfailedtext;
+    public float time;
+    public GameObject camera;
+
+    private int minutes;
+    private int seconds;
+    private int time2;
+
+
+
+    void Start()
+    {
+        // A static keeps its value across scene reloads, so it is reset here.
+        islevelfailed = false;
+        Invoke("Dia",1f);
+        Invoke("DiaOff", 7f);
+    }
+
+   
+    void Update()
+    {
+        if (!islevelfailed)
+        {
+            time -= Time.deltaTime;
+
+            // This reads time2 from the previous frame; 125 shows as 2:05.
+            minutes = time2 / 60;
+            seconds = time2 % 60;
+        }
+        // The int cast rounds toward zero, so time2 turns negative only once time reaches -1,
+        // about a second after zero.
+        if (time2 >= 0&& !islevelfailed)
+        {
+            time2 = (int)time;
+            timerLabel.text = string.Format("{0:0}:{1:00}", minutes, seconds);
+
+        }
+         if (time2<0 && !islevelfailed)
+        {
+            islevelfailed = true;
+            camera.SetActive(true);
+            levelfailedtext.SetActive(true);
+            AudioListener.pause = true;
+            timeCanvas.SetActive(false);
+            rester.SetActive(false);
+            joystick.SetActive(false);
+
+        }
+    }
+    void Dia()
+    {
+
+    }
+    void DiaOff()
+    {
+
+    }
+}
