@@ -34,19 +34,16 @@ public class TimeRequiredScript : MonoBehaviour
         {
             time -= Time.deltaTime;
 
-            // This reads time2 from the previous frame; 125 shows as 2:05.
+            time2 = (int)time;
             minutes = time2 / 60;
             seconds = time2 % 60;
         }
-        // The int cast rounds toward zero, so time2 turns negative only once time reaches -1,
-        // about a second after zero.
         if (time2 >= 0&& !islevelfailed)
         {
-            time2 = (int)time;
             timerLabel.text = string.Format("{0:0}:{1:00}", minutes, seconds);
 
         }
-         if (time2<0 && !islevelfailed)
+         if (time<0 && !islevelfailed)
         {
             islevelfailed = true;
             camera.SetActive(true);
