@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine: only the members that the script uses.
+// A plain stand-in for the Unity engine: only the members that this project calls.
 using System.Reflection;
 
 namespace UnityEngine
