@@ -15,7 +15,7 @@ public class TimeRequiredScript : MonoBehaviour
 
     private int minutes;
     private int seconds;
-    private int time2;
+    private int wholeTime;
 
 
 
@@ -34,11 +34,11 @@ public class TimeRequiredScript : MonoBehaviour
         {
             time -= Time.deltaTime;
 
-            time2 = (int)time;
-            minutes = time2 / 60;
-            seconds = time2 % 60;
+            wholeTime = (int)time;
+            minutes = wholeTime / 60;
+            seconds = wholeTime % 60;
         }
-        if (time2 >= 0&& !islevelfailed)
+        if (wholeTime >= 0&& !islevelfailed)
         {
             timerLabel.text = string.Format("{0:0}:{1:00}", minutes, seconds);
 
